@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -70,6 +71,154 @@ namespace ZenraVo.Tests
                         Assert.AreEqual(100, Find<NumericUpDown>(form, joint + axis + "NumericUpDown").Value, joint + axis);
                     }
                 }
+            }
+        }
+
+        [Test]
+        public void Load_IniFile_ShowsEachKeyInItsControl()
+        {
+            string ini = "[Motion]\nSmoothing=3\nBoneLostAction=0\nCorrectTilt=0\nGrounding=1\nFrontFace=0\n"
+                + "Neck=0\nWrist=1\nHip=0\nToe=0\nShoulder=1\nCustomMove=1\n";
+            int move = 10;
+            foreach (string joint in Joints)
+            {
+                string key = char.ToUpper(joint[0]) + joint.Substring(1) + "Move";
+                ini += key + "=" + move++ + "\n";
+                foreach (string axis in Axes)
+                {
+                    ini += key + "_" + axis + "=" + move++ + "\n";
+                }
+            }
+            File.WriteAllText(IniPath, ini);
+            using (MainForm form = new MainForm())
+            {
+                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                Assert.AreEqual(3, Find<TrackBar>(form, "smCustomTrackBar").Value);
+                Assert.AreEqual("3", Find<Label>(form, "valLabel").Text);
+                Assert.IsTrue(Find<TrackBar>(form, "smCustomTrackBar").Enabled);
+                Assert.IsTrue(Checked(form, "blDefaultRadioButton"));
+                Assert.IsFalse(Checked(form, "blStopLadioButton"));
+                Assert.IsFalse(Checked(form, "tiltCheckBox"));
+                Assert.IsTrue(Checked(form, "groundingCheckBox"));
+                Assert.IsFalse(Checked(form, "frontFaceCheckBox"));
+                Assert.IsFalse(Checked(form, "neckCheckBox"));
+                Assert.IsTrue(Checked(form, "wristCheckBox"));
+                Assert.IsFalse(Checked(form, "hipCheckBox"));
+                Assert.IsFalse(Checked(form, "toeCheckBox"));
+                Assert.IsTrue(Checked(form, "shoulderCheckBox"));
+                Assert.IsTrue(Checked(form, "customRadioButton"));
+                Assert.IsFalse(Checked(form, "xyzAllRadioButton"));
+                AssertMoveMode(form, true);
+                move = 10;
+                foreach (string joint in Joints)
+                {
+                    Assert.AreEqual(move++, Find<NumericUpDown>(form, joint + "NumericUpDown").Value, joint);
+                    foreach (string axis in Axes)
+                    {
+                        Assert.AreEqual(move++, Find<NumericUpDown>(form, joint + axis + "NumericUpDown").Value, joint + axis);
+                    }
+                }
+            }
+        }
+
+        [Test]
+        public void Load_SmoothingOnAndStrayValue()
+        {
+            File.WriteAllText(IniPath, "[Motion]\nSmoothing=999\n");
+            using (MainForm form = new MainForm())
+            {
+                Assert.IsTrue(Checked(form, "smOnRadioButton"));
+                Assert.IsFalse(Find<TrackBar>(form, "smCustomTrackBar").Enabled);
+            }
+            File.WriteAllText(IniPath, "[Motion]\nSmoothing=abc\n");
+            using (MainForm form = new MainForm())
+            {
+                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                Assert.AreEqual(5, Find<TrackBar>(form, "smCustomTrackBar").Value);
+                Assert.AreEqual("5", Find<Label>(form, "valLabel").Text);
+            }
+        }
+
+        [Test]
+        public void Save_WritesEveryChangeAndANewFormShowsIt()
+        {
+            using (MainForm form = new MainForm())
+            {
+                Find<RadioButton>(form, "smCustomRadioButton").Checked = true;
+                Find<TrackBar>(form, "smCustomTrackBar").Value = 8;
+                Find<RadioButton>(form, "blDefaultRadioButton").Checked = true;
+                Find<CheckBox>(form, "groundingCheckBox").Checked = false;
+                Find<CheckBox>(form, "toeCheckBox").Checked = false;
+                Find<RadioButton>(form, "customRadioButton").Checked = true;
+                Find<NumericUpDown>(form, "wristNumericUpDown").Value = 30;
+                Find<NumericUpDown>(form, "shoulderZNumericUpDown").Value = 170;
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                object path = typeof(MainForm).GetField("path", flags).GetValue(form);
+                typeof(MainForm).GetMethod("SaveSettingFile", flags).Invoke(form, new[] { path });
+            }
+            Assert.AreEqual(1, Array.FindAll(File.ReadAllLines(IniPath), line => line.StartsWith("[")).Length);
+            using (MainForm form = new MainForm())
+            {
+                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                Assert.AreEqual(8, Find<TrackBar>(form, "smCustomTrackBar").Value);
+                Assert.IsTrue(Checked(form, "blDefaultRadioButton"));
+                Assert.IsFalse(Checked(form, "groundingCheckBox"));
+                Assert.IsFalse(Checked(form, "toeCheckBox"));
+                Assert.IsTrue(Checked(form, "tiltCheckBox"));
+                Assert.IsTrue(Checked(form, "customRadioButton"));
+                Assert.AreEqual(30, Find<NumericUpDown>(form, "wristNumericUpDown").Value);
+                Assert.AreEqual(170, Find<NumericUpDown>(form, "shoulderZNumericUpDown").Value);
+                Assert.AreEqual(100, Find<NumericUpDown>(form, "neckXNumericUpDown").Value);
+            }
+        }
+
+        [Test]
+        public void SmoothingStrength_CustomEnablesTheSliderAndItsLabels()
+        {
+            using (MainForm form = new MainForm())
+            {
+                string[] names = { "smCustomTrackBar", "lowLabel", "highLabel", "valLabel" };
+                Find<RadioButton>(form, "smCustomRadioButton").Checked = true;
+                foreach (string name in names)
+                {
+                    Assert.IsTrue(Find<Control>(form, name).Enabled, name);
+                }
+                Find<TrackBar>(form, "smCustomTrackBar").Value = 2;
+                Assert.AreEqual("2", Find<Label>(form, "valLabel").Text);
+                Find<RadioButton>(form, "smOnRadioButton").Checked = true;
+                foreach (string name in names)
+                {
+                    Assert.IsFalse(Find<Control>(form, name).Enabled, name);
+                }
+            }
+        }
+
+        [Test]
+        public void Joints_UncheckingDisablesTheOverallMoveInput()
+        {
+            using (MainForm form = new MainForm())
+            {
+                foreach (string joint in new[] { "neck", "wrist", "hip" })
+                {
+                    Find<CheckBox>(form, joint + "CheckBox").Checked = false;
+                    Assert.IsFalse(Find<Control>(form, joint + "NumericUpDown").Enabled, joint);
+                    Find<CheckBox>(form, joint + "CheckBox").Checked = true;
+                    Assert.IsTrue(Find<Control>(form, joint + "NumericUpDown").Enabled, joint);
+                }
+            }
+        }
+
+        [Test]
+        public void MoveMode_SwitchesBetweenOverallAndPerAxisInputs()
+        {
+            using (MainForm form = new MainForm())
+            {
+                Find<RadioButton>(form, "customRadioButton").Checked = true;
+                Assert.IsFalse(Checked(form, "xyzAllRadioButton"));
+                AssertMoveMode(form, true);
+                Find<RadioButton>(form, "xyzAllRadioButton").Checked = true;
+                Assert.IsFalse(Checked(form, "customRadioButton"));
+                AssertMoveMode(form, false);
             }
         }
     }
