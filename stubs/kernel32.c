@@ -90,7 +90,7 @@ int64_t WritePrivateProfileString(const char *section, const char *key, const ch
         if (kind == 2 && in_section && !done && strcasecmp(name, key) == 0)
             done = fprintf(out, "%s=%s\n", key, value) > 0;
         else
-            fprintf(out, "%s%s", line, strchr(line, '\n') ? "" : "\n");
+            fprintf(out, "%s%s", line, strchr(line, '\n') || !feof(in) ? "" : "\n");
     }
     if (in)
         fclose(in);
