@@ -27,10 +27,13 @@ namespace ZenraVo.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private static bool Checked(Form form, string name)
+        private static void AssertChecked(Form form, bool expected, params string[] names)
         {
-            Control control = Find<Control>(form, name);
-            return control is RadioButton ? ((RadioButton)control).Checked : ((CheckBox)control).Checked;
+            foreach (string name in names)
+            {
+                Control control = Find<Control>(form, name);
+                Assert.AreEqual(expected, control is RadioButton ? ((RadioButton)control).Checked : ((CheckBox)control).Checked, name);
+            }
         }
 
         private static void AssertMoveMode(Form form, bool custom)
@@ -50,18 +53,14 @@ namespace ZenraVo.Tests
         {
             using (MainForm form = new MainForm())
             {
-                Assert.IsTrue(Checked(form, "smOffRadioButton"));
+                AssertChecked(form, true, "smOffRadioButton");
                 foreach (string name in new[] { "smCustomTrackBar", "lowLabel", "highLabel", "valLabel" })
                 {
                     Assert.IsFalse(Find<Control>(form, name).Enabled, name);
                 }
                 Assert.AreEqual("5", Find<Label>(form, "valLabel").Text);
-                Assert.IsTrue(Checked(form, "blStopLadioButton"));
-                foreach (string name in new[] { "tiltCheckBox", "groundingCheckBox", "frontFaceCheckBox", "neckCheckBox",
-                    "wristCheckBox", "hipCheckBox", "toeCheckBox", "shoulderCheckBox", "xyzAllRadioButton" })
-                {
-                    Assert.IsTrue(Checked(form, name), name);
-                }
+                AssertChecked(form, true, "blStopLadioButton", "tiltCheckBox", "groundingCheckBox", "frontFaceCheckBox",
+                    "neckCheckBox", "wristCheckBox", "hipCheckBox", "toeCheckBox", "shoulderCheckBox", "xyzAllRadioButton");
                 AssertMoveMode(form, false);
                 foreach (string joint in Joints)
                 {
@@ -92,22 +91,14 @@ namespace ZenraVo.Tests
             File.WriteAllText(IniPath, ini);
             using (MainForm form = new MainForm())
             {
-                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                AssertChecked(form, true, "smCustomRadioButton");
                 Assert.AreEqual(3, Find<TrackBar>(form, "smCustomTrackBar").Value);
                 Assert.AreEqual("3", Find<Label>(form, "valLabel").Text);
                 Assert.IsTrue(Find<TrackBar>(form, "smCustomTrackBar").Enabled);
-                Assert.IsTrue(Checked(form, "blDefaultRadioButton"));
-                Assert.IsFalse(Checked(form, "blStopLadioButton"));
-                Assert.IsFalse(Checked(form, "tiltCheckBox"));
-                Assert.IsTrue(Checked(form, "groundingCheckBox"));
-                Assert.IsFalse(Checked(form, "frontFaceCheckBox"));
-                Assert.IsFalse(Checked(form, "neckCheckBox"));
-                Assert.IsTrue(Checked(form, "wristCheckBox"));
-                Assert.IsFalse(Checked(form, "hipCheckBox"));
-                Assert.IsFalse(Checked(form, "toeCheckBox"));
-                Assert.IsTrue(Checked(form, "shoulderCheckBox"));
-                Assert.IsTrue(Checked(form, "customRadioButton"));
-                Assert.IsFalse(Checked(form, "xyzAllRadioButton"));
+                AssertChecked(form, true, "blDefaultRadioButton", "groundingCheckBox", "wristCheckBox", "shoulderCheckBox",
+                    "customRadioButton");
+                AssertChecked(form, false, "blStopLadioButton", "tiltCheckBox", "frontFaceCheckBox", "neckCheckBox", "hipCheckBox",
+                    "toeCheckBox", "xyzAllRadioButton");
                 AssertMoveMode(form, true);
                 move = 10;
                 foreach (string joint in Joints)
@@ -127,13 +118,13 @@ namespace ZenraVo.Tests
             File.WriteAllText(IniPath, "[Motion]\nSmoothing=999\n");
             using (MainForm form = new MainForm())
             {
-                Assert.IsTrue(Checked(form, "smOnRadioButton"));
+                AssertChecked(form, true, "smOnRadioButton");
                 Assert.IsFalse(Find<TrackBar>(form, "smCustomTrackBar").Enabled);
             }
             File.WriteAllText(IniPath, "[Motion]\nSmoothing=abc\n");
             using (MainForm form = new MainForm())
             {
-                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                AssertChecked(form, true, "smCustomRadioButton");
                 Assert.AreEqual(5, Find<TrackBar>(form, "smCustomTrackBar").Value);
                 Assert.AreEqual("5", Find<Label>(form, "valLabel").Text);
             }
@@ -159,13 +150,10 @@ namespace ZenraVo.Tests
             Assert.AreEqual(1, Array.FindAll(File.ReadAllLines(IniPath), line => line.StartsWith("[")).Length);
             using (MainForm form = new MainForm())
             {
-                Assert.IsTrue(Checked(form, "smCustomRadioButton"));
+                AssertChecked(form, true, "smCustomRadioButton");
                 Assert.AreEqual(8, Find<TrackBar>(form, "smCustomTrackBar").Value);
-                Assert.IsTrue(Checked(form, "blDefaultRadioButton"));
-                Assert.IsFalse(Checked(form, "groundingCheckBox"));
-                Assert.IsFalse(Checked(form, "toeCheckBox"));
-                Assert.IsTrue(Checked(form, "tiltCheckBox"));
-                Assert.IsTrue(Checked(form, "customRadioButton"));
+                AssertChecked(form, true, "blDefaultRadioButton", "tiltCheckBox", "customRadioButton");
+                AssertChecked(form, false, "groundingCheckBox", "toeCheckBox");
                 Assert.AreEqual(30, Find<NumericUpDown>(form, "wristNumericUpDown").Value);
                 Assert.AreEqual(170, Find<NumericUpDown>(form, "shoulderZNumericUpDown").Value);
                 Assert.AreEqual(100, Find<NumericUpDown>(form, "neckXNumericUpDown").Value);
@@ -214,10 +202,10 @@ namespace ZenraVo.Tests
             using (MainForm form = new MainForm())
             {
                 Find<RadioButton>(form, "customRadioButton").Checked = true;
-                Assert.IsFalse(Checked(form, "xyzAllRadioButton"));
+                AssertChecked(form, false, "xyzAllRadioButton");
                 AssertMoveMode(form, true);
                 Find<RadioButton>(form, "xyzAllRadioButton").Checked = true;
-                Assert.IsFalse(Checked(form, "customRadioButton"));
+                AssertChecked(form, false, "customRadioButton");
                 AssertMoveMode(form, false);
             }
         }
