@@ -124,71 +124,80 @@ namespace ZenraVo
 
             // motion(all) neck
             GetPrivateProfileString("Motion", "NeckMove", "100", sb, 255, filepath);
-            // int.Parse throws on a non-numeric entry, and assigning a value outside Minimum 10 to
-            // Maximum 200 throws ArgumentOutOfRangeException. Neither is caught here, so a bad
-            // NeckMove or any later *Move key aborts loading and leaves the remaining controls at
-            // their designer defaults.
-            this.neckNumericUpDown.Value = int.Parse(sb.ToString());
+            // A non-numeric entry, or one outside Minimum 10 to Maximum 200, is skipped by
+            // SetMoveValue, so that input keeps its designer default 100 and the later keys load.
+            this.SetMoveValue(this.neckNumericUpDown, sb.ToString());
 
             // motion(all) wrist
             GetPrivateProfileString("Motion", "WristMove", "100", sb, 255, filepath);
-            this.wristNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.wristNumericUpDown, sb.ToString());
 
             // motion(all) hip
             GetPrivateProfileString("Motion", "HipMove", "100", sb, 255, filepath);
-            this.hipNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.hipNumericUpDown, sb.ToString());
 
             // motion(all) shoulder
             GetPrivateProfileString("Motion", "ShoulderMove", "100", sb, 255, filepath);
-            this.shoulderNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.shoulderNumericUpDown, sb.ToString());
 
             // motion(custom) neck x
             GetPrivateProfileString("Motion", "NeckMove_X", "100", sb, 255, filepath);
-            this.neckXNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.neckXNumericUpDown, sb.ToString());
 
             // motion(custom) neck y
             GetPrivateProfileString("Motion", "NeckMove_Y", "100", sb, 255, filepath);
-            this.neckYNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.neckYNumericUpDown, sb.ToString());
 
             // motion(custom) neck z
             GetPrivateProfileString("Motion", "NeckMove_Z", "100", sb, 255, filepath);
-            this.neckZNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.neckZNumericUpDown, sb.ToString());
 
             // motion(custom) wrist x
             GetPrivateProfileString("Motion", "WristMove_X", "100", sb, 255, filepath);
-            this.wristXNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.wristXNumericUpDown, sb.ToString());
 
             // motion(custom) wrist y
             GetPrivateProfileString("Motion", "WristMove_Y", "100", sb, 255, filepath);
-            this.wristYNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.wristYNumericUpDown, sb.ToString());
 
             // motion(custom) wrist z
             GetPrivateProfileString("Motion", "WristMove_Z", "100", sb, 255, filepath);
-            this.wristZNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.wristZNumericUpDown, sb.ToString());
 
             // motion(custom) hip x
             GetPrivateProfileString("Motion", "HipMove_X", "100", sb, 255, filepath);
-            this.hipXNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.hipXNumericUpDown, sb.ToString());
 
             // motion(custom) hip y
             GetPrivateProfileString("Motion", "HipMove_Y", "100", sb, 255, filepath);
-            this.hipYNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.hipYNumericUpDown, sb.ToString());
 
             // motion(custom) hip z
             GetPrivateProfileString("Motion", "HipMove_Z", "100", sb, 255, filepath);
-            this.hipZNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.hipZNumericUpDown, sb.ToString());
 
             // motion(custom) shoulder x
             GetPrivateProfileString("Motion", "ShoulderMove_X", "100", sb, 255, filepath);
-            this.shoulderXNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.shoulderXNumericUpDown, sb.ToString());
 
             // motion(custom) shoulder y
             GetPrivateProfileString("Motion", "ShoulderMove_Y", "100", sb, 255, filepath);
-            this.shoulderYNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.shoulderYNumericUpDown, sb.ToString());
 
             // motion(custom) shoulder z
             GetPrivateProfileString("Motion", "ShoulderMove_Z", "100", sb, 255, filepath);
-            this.shoulderZNumericUpDown.Value = int.Parse(sb.ToString());
+            this.SetMoveValue(this.shoulderZNumericUpDown, sb.ToString());
+        }
+
+        private void SetMoveValue(NumericUpDown numericUpDown, string value)
+        {
+            try
+            {
+                numericUpDown.Value = int.Parse(value);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>

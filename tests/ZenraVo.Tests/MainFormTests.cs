@@ -113,7 +113,7 @@ namespace ZenraVo.Tests
         }
 
         [Test]
-        public void Load_SmoothingOnAndStrayValue()
+        public void Load_SmoothingOnAndStrayValues()
         {
             File.WriteAllText(IniPath, "[Motion]\nSmoothing=999\n");
             using (MainForm form = new MainForm())
@@ -127,6 +127,14 @@ namespace ZenraVo.Tests
                 AssertChecked(form, true, "smCustomRadioButton");
                 Assert.AreEqual(5, Find<TrackBar>(form, "smCustomTrackBar").Value);
                 Assert.AreEqual("5", Find<Label>(form, "valLabel").Text);
+            }
+            File.WriteAllText(IniPath, "[Motion]\nCustomMove=1\nNeckMove=abc\nHipMove=500\nShoulderMove_Z=150\n");
+            using (MainForm form = new MainForm())
+            {
+                Assert.AreEqual(100, Find<NumericUpDown>(form, "neckNumericUpDown").Value);
+                Assert.AreEqual(100, Find<NumericUpDown>(form, "hipNumericUpDown").Value);
+                Assert.AreEqual(150, Find<NumericUpDown>(form, "shoulderZNumericUpDown").Value);
+                AssertMoveMode(form, true);
             }
         }
 
