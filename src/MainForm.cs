@@ -392,12 +392,13 @@ namespace ZenraVo
         }
 
         /// <summary>
-        /// Only the overall neck input follows this checkbox. A later MoveControlsEnable call can
-        /// re-enable it even while the neck joint is unchecked.
+        /// Only the overall neck input follows this checkbox, and it stays disabled in per-axis
+        /// mode. A later MoveControlsEnable call can re-enable it even while the neck joint is
+        /// unchecked.
         /// </summary>
         private void neckCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            this.neckNumericUpDown.Enabled = this.neckCheckBox.Checked;
+            this.neckNumericUpDown.Enabled = this.neckCheckBox.Checked && !this.customRadioButton.Checked;
         }
 
         private void wristCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -407,7 +408,7 @@ namespace ZenraVo
 
         private void hipCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            this.hipNumericUpDown.Enabled = this.hipCheckBox.Checked;
+            this.hipNumericUpDown.Enabled = this.hipCheckBox.Checked && !this.customRadioButton.Checked;
         }
 
         private void customRadioButton_CheckedChanged(object sender, EventArgs e)
