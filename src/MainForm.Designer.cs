@@ -41,7 +41,7 @@ namespace ZenraVo
             this.smOffRadioButton = new System.Windows.Forms.RadioButton();
             this.smOnRadioButton = new System.Windows.Forms.RadioButton();
             this.boneLostGroupBox = new System.Windows.Forms.GroupBox();
-            this.blStopLadioButton = new System.Windows.Forms.RadioButton();
+            this.blStopRadioButton = new System.Windows.Forms.RadioButton();
             this.blDefaultRadioButton = new System.Windows.Forms.RadioButton();
             this.neckCheckBox = new System.Windows.Forms.CheckBox();
             this.addBoneGroupBox = new System.Windows.Forms.GroupBox();
@@ -216,19 +216,19 @@ namespace ZenraVo
             // 
             // boneLostGroupBox
             // 
-            this.boneLostGroupBox.Controls.Add(this.blStopLadioButton);
+            this.boneLostGroupBox.Controls.Add(this.blStopRadioButton);
             this.boneLostGroupBox.Controls.Add(this.blDefaultRadioButton);
             resources.ApplyResources(this.boneLostGroupBox, "boneLostGroupBox");
             this.boneLostGroupBox.Name = "boneLostGroupBox";
             this.boneLostGroupBox.TabStop = false;
             // 
-            // blStopLadioButton
+            // blStopRadioButton
             // 
-            this.blStopLadioButton.Checked = true;
-            resources.ApplyResources(this.blStopLadioButton, "blStopLadioButton");
-            this.blStopLadioButton.Name = "blStopLadioButton";
-            this.blStopLadioButton.TabStop = true;
-            this.blStopLadioButton.UseVisualStyleBackColor = true;
+            this.blStopRadioButton.Checked = true;
+            resources.ApplyResources(this.blStopRadioButton, "blStopRadioButton");
+            this.blStopRadioButton.Name = "blStopRadioButton";
+            this.blStopRadioButton.TabStop = true;
+            this.blStopRadioButton.UseVisualStyleBackColor = true;
             // 
             // blDefaultRadioButton
             // 
@@ -1081,7 +1081,7 @@ namespace ZenraVo
         private RadioButton smOffRadioButton;
         private RadioButton smOnRadioButton;
         private GroupBox boneLostGroupBox;
-        private RadioButton blStopLadioButton;
+        private RadioButton blStopRadioButton;
         private RadioButton blDefaultRadioButton;
         private CheckBox neckCheckBox;
         private GroupBox addBoneGroupBox;

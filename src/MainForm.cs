@@ -78,7 +78,7 @@ namespace ZenraVo
             // both unchecked, and saving then writes "1" because the else branch treats "no
             // default" as stop.
             this.blDefaultRadioButton.Checked = sb.ToString() == "0";
-            this.blStopLadioButton.Checked = sb.ToString() == "1";
+            this.blStopRadioButton.Checked = sb.ToString() == "1";
 
             // correct tilt
             GetPrivateProfileString("Motion", "CorrectTilt", "1", sb, 255, filepath);

@@ -59,7 +59,7 @@ namespace ZenraVo.Tests
                     Assert.IsFalse(Find<Control>(form, name).Enabled, name);
                 }
                 Assert.AreEqual("5", Find<Label>(form, "valLabel").Text);
-                AssertChecked(form, true, "blStopLadioButton", "tiltCheckBox", "groundingCheckBox", "frontFaceCheckBox",
+                AssertChecked(form, true, "blStopRadioButton", "tiltCheckBox", "groundingCheckBox", "frontFaceCheckBox",
                     "neckCheckBox", "wristCheckBox", "hipCheckBox", "toeCheckBox", "shoulderCheckBox", "xyzAllRadioButton");
                 AssertMoveMode(form, false);
                 foreach (string joint in Joints)
@@ -97,7 +97,7 @@ namespace ZenraVo.Tests
                 Assert.IsTrue(Find<TrackBar>(form, "smCustomTrackBar").Enabled);
                 AssertChecked(form, true, "blDefaultRadioButton", "groundingCheckBox", "wristCheckBox", "shoulderCheckBox",
                     "customRadioButton");
-                AssertChecked(form, false, "blStopLadioButton", "tiltCheckBox", "frontFaceCheckBox", "neckCheckBox", "hipCheckBox",
+                AssertChecked(form, false, "blStopRadioButton", "tiltCheckBox", "frontFaceCheckBox", "neckCheckBox", "hipCheckBox",
                     "toeCheckBox", "xyzAllRadioButton");
                 AssertMoveMode(form, true);
                 move = 10;
