@@ -103,7 +103,7 @@ namespace ZenraVo
             this.wristPLabel = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
             this.neckNumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.neckPLlabel = new System.Windows.Forms.Label();
+            this.neckPLabel = new System.Windows.Forms.Label();
             this.correctGroupBox = new System.Windows.Forms.GroupBox();
             this.tiltCheckBox = new System.Windows.Forms.CheckBox();
             this.groundingCheckBox = new System.Windows.Forms.CheckBox();
@@ -932,7 +932,7 @@ namespace ZenraVo
             // 
             this.panel5.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel5.Controls.Add(this.neckNumericUpDown);
-            this.panel5.Controls.Add(this.neckPLlabel);
+            this.panel5.Controls.Add(this.neckPLabel);
             resources.ApplyResources(this.panel5, "panel5");
             this.panel5.Name = "panel5";
             // 
@@ -961,10 +961,10 @@ namespace ZenraVo
             0,
             0});
             // 
-            // neckPLlabel
+            // neckPLabel
             // 
-            resources.ApplyResources(this.neckPLlabel, "neckPLlabel");
-            this.neckPLlabel.Name = "neckPLlabel";
+            resources.ApplyResources(this.neckPLabel, "neckPLabel");
+            this.neckPLabel.Name = "neckPLabel";
             // 
             // correctGroupBox
             // 
@@ -1101,7 +1101,7 @@ namespace ZenraVo
         private NumericUpDown neckNumericUpDown;
         private Label hipPLabel;
         private Label wristPLabel;
-        private Label neckPLlabel;
+        private Label neckPLabel;
         private CheckBox shoulderCheckBox;
         private GroupBox orientationGroupBox;
         private CheckBox frontFaceCheckBox;

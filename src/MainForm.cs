@@ -435,7 +435,7 @@ namespace ZenraVo
             this.hipNumericUpDown.Enabled = !custom;
             this.shoulderNumericUpDown.Enabled = !custom;
             this.xyzLabel.Enabled = !custom;
-            this.neckPLlabel.Enabled = !custom;
+            this.neckPLabel.Enabled = !custom;
             this.hipPLabel.Enabled = !custom;
             this.shoulderPLabel.Enabled = !custom;
 
