@@ -78,7 +78,7 @@ namespace ZenraVo
             this.wristXPLabel = new System.Windows.Forms.Label();
             this.wristYPLabel = new System.Windows.Forms.Label();
             this.wristZPLabel = new System.Windows.Forms.Label();
-            this.anclePanel = new System.Windows.Forms.Panel();
+            this.neckAxisPanel = new System.Windows.Forms.Panel();
             this.neckZNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.neckXNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.neckYNumericUpDown = new System.Windows.Forms.NumericUpDown();
@@ -130,7 +130,7 @@ namespace ZenraVo
             ((System.ComponentModel.ISupportInitialize)(this.wristXNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.wristYNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.wristZNumericUpDown)).BeginInit();
-            this.anclePanel.SuspendLayout();
+            this.neckAxisPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.neckZNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.neckXNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.neckYNumericUpDown)).BeginInit();
@@ -258,7 +258,7 @@ namespace ZenraVo
             this.addBoneGroupBox.Controls.Add(this.panel4);
             this.addBoneGroupBox.Controls.Add(this.panel3);
             this.addBoneGroupBox.Controls.Add(this.panel1);
-            this.addBoneGroupBox.Controls.Add(this.anclePanel);
+            this.addBoneGroupBox.Controls.Add(this.neckAxisPanel);
             this.addBoneGroupBox.Controls.Add(this.zLabel);
             this.addBoneGroupBox.Controls.Add(this.yLabel);
             this.addBoneGroupBox.Controls.Add(this.xLabel);
@@ -666,17 +666,17 @@ namespace ZenraVo
             resources.ApplyResources(this.wristZPLabel, "wristZPLabel");
             this.wristZPLabel.Name = "wristZPLabel";
             // 
-            // anclePanel
+            // neckAxisPanel
             // 
-            this.anclePanel.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.anclePanel.Controls.Add(this.neckZNumericUpDown);
-            this.anclePanel.Controls.Add(this.neckXNumericUpDown);
-            this.anclePanel.Controls.Add(this.neckYNumericUpDown);
-            this.anclePanel.Controls.Add(this.neckXPLabel);
-            this.anclePanel.Controls.Add(this.neckYPLabel);
-            this.anclePanel.Controls.Add(this.neckZPLabel);
-            resources.ApplyResources(this.anclePanel, "anclePanel");
-            this.anclePanel.Name = "anclePanel";
+            this.neckAxisPanel.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.neckAxisPanel.Controls.Add(this.neckZNumericUpDown);
+            this.neckAxisPanel.Controls.Add(this.neckXNumericUpDown);
+            this.neckAxisPanel.Controls.Add(this.neckYNumericUpDown);
+            this.neckAxisPanel.Controls.Add(this.neckXPLabel);
+            this.neckAxisPanel.Controls.Add(this.neckYPLabel);
+            this.neckAxisPanel.Controls.Add(this.neckZPLabel);
+            resources.ApplyResources(this.neckAxisPanel, "neckAxisPanel");
+            this.neckAxisPanel.Name = "neckAxisPanel";
             // 
             // neckZNumericUpDown
             // 
@@ -1046,8 +1046,8 @@ namespace ZenraVo
             ((System.ComponentModel.ISupportInitialize)(this.wristXNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wristYNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wristZNumericUpDown)).EndInit();
-            this.anclePanel.ResumeLayout(false);
-            this.anclePanel.PerformLayout();
+            this.neckAxisPanel.ResumeLayout(false);
+            this.neckAxisPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.neckZNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.neckXNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.neckYNumericUpDown)).EndInit();
@@ -1130,7 +1130,7 @@ namespace ZenraVo
         private Label wristXPLabel;
         private Label wristYPLabel;
         private Label wristZPLabel;
-        private Panel anclePanel;
+        private Panel neckAxisPanel;
         private NumericUpDown neckZNumericUpDown;
         private NumericUpDown neckXNumericUpDown;
         private NumericUpDown neckYNumericUpDown;
